@@ -60,7 +60,7 @@ namespace ShamsiDateTime
             // and is matched by comparing enum names as strings. Checks start at Saturday, the
             // first day of the Persian week.
             if (System.DateTime.Now.DayOfWeek.ToString() == System.DayOfWeek.Saturday.ToString()) d = "شنبه";
-            else if (System.DateTime.Now.DayOfWeek.ToString() == System.DayOfWeek.Sunday.ToString()) d = "بکشنبه";
+            else if (System.DateTime.Now.DayOfWeek.ToString() == System.DayOfWeek.Sunday.ToString()) d = "یکشنبه";
             else if (System.DateTime.Now.DayOfWeek.ToString() == System.DayOfWeek.Monday.ToString()) d = "دوشنبه";
             else if (System.DateTime.Now.DayOfWeek.ToString() == System.DayOfWeek.Tuesday.ToString()) d = "سه شنبه";
             else if (System.DateTime.Now.DayOfWeek.ToString() == System.DayOfWeek.Wednesday.ToString()) d = "چهارشنبه";
