@@ -20,9 +20,10 @@ namespace ShamsiDateTime
         {
             // Shamsi parts are zero-padded to fixed width: year 1402, month 7, day 5 give
             // "1402/07/05".
-            string day = pc.GetYear(DateTime.Now).ToString("0000");
-            string month = pc.GetMonth(DateTime.Now).ToString("00");
-            string dayy = pc.GetDayOfMonth(DateTime.Now).ToString("00");
+            DateTime now = DateTime.Now;
+            string day = pc.GetYear(now).ToString("0000");
+            string month = pc.GetMonth(now).ToString("00");
+            string dayy = pc.GetDayOfMonth(now).ToString("00");
             string date = day + "/" + month + "/" + dayy;
             return date;
 
@@ -31,23 +32,26 @@ namespace ShamsiDateTime
         {
             // Unlike DateShamsi, Hijri parts are not padded, so month 3 and day 9 give "1445/3/9"
             // and the length varies.
-            string date = hc.GetYear(DateTime.Now)+"/" + hc.GetMonth(DateTime.Now)+ "/" + hc.GetDayOfMonth(DateTime.Now) ;
+            DateTime now = DateTime.Now;
+            string date = hc.GetYear(now)+"/" + hc.GetMonth(now)+ "/" + hc.GetDayOfMonth(now) ;
             return date;
 
         }
         public static string DateGregorian()
         {
             // Gregorian parts are likewise unpadded, so month and day may be one or two digits.
-            string date = gc.GetYear(DateTime.Now) + "/" + gc.GetMonth(DateTime.Now)+ "/" + gc.GetDayOfMonth(DateTime.Now);
+            DateTime now = DateTime.Now;
+            string date = gc.GetYear(now) + "/" + gc.GetMonth(now)+ "/" + gc.GetDayOfMonth(now);
             return date;
 
         }
         public static string Time()
         {
             // Fields are unpadded, hour in 0 to 23: 9 hours, 5 minutes, 3 seconds give "9:5:3".
-            string hour = System.DateTime.Now.TimeOfDay.Hours.ToString();
-            string minute = System.DateTime.Now.TimeOfDay.Minutes.ToString();
-            string second = System.DateTime.Now.TimeOfDay.Seconds.ToString();
+            System.DateTime now = System.DateTime.Now;
+            string hour = now.TimeOfDay.Hours.ToString();
+            string minute = now.TimeOfDay.Minutes.ToString();
+            string second = now.TimeOfDay.Seconds.ToString();
 
             string time=  hour + ":" + minute + ":" + second;
             return time;
