@@ -21,10 +21,10 @@ namespace ShamsiDateTime
             // Shamsi parts are zero-padded to fixed width: year 1402, month 7, day 5 give
             // "1402/07/05".
             DateTime now = DateTime.Now;
-            string day = pc.GetYear(now).ToString("0000");
+            string year = pc.GetYear(now).ToString("0000");
             string month = pc.GetMonth(now).ToString("00");
-            string dayy = pc.GetDayOfMonth(now).ToString("00");
-            string date = day + "/" + month + "/" + dayy;
+            string day = pc.GetDayOfMonth(now).ToString("00");
+            string date = year + "/" + month + "/" + day;
             return date;
 
         }
